@@ -105,7 +105,7 @@ public class VariblesGlobalText : MonoBehaviour
         target_4 = "Find a key to the second floor. But before, find and activate power generators of electronic locks. ";
         target_5 = "Find an instrument to break into the director's office and escape from the school together with Granny.";
         // Only Italian, German, Spanish, Japanese and Russian have cases. Each case sets all
-        // forty-nine fields again, so a case that misses one leaves that field in English.
+        // fifty-five fields again, so a case that misses one leaves that field in English.
         switch (Application.systemLanguage)
         {
             case SystemLanguage.Italian:
